@@ -28,7 +28,6 @@ public class train2020 : MonoBehaviour {
 	/// </summary>
 	int addForMe(int num1, int num2)
 	{
-		int sum = num1 + num2;
-		return sum;
+		return num1 + num2;
 	}
 }
